@@ -12,7 +12,70 @@ namespace ST_PROR2Configurer
 {
     public partial class Form1 : Form
     {
-        
+        private const int SettingsCount = 43;
+        private readonly Properties.Settings _settings = Properties.Settings.Default;
+        private readonly Parameters _parameters = new Parameters();
+        private readonly string _imagesFolderPath = Path.Combine(Application.StartupPath, "Images");
+        private Connection _connection;
+        private Clock _clock;
+        private bool _first = true;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        #region Connection
+
+        private void BtnConnectionClick(object sender, EventArgs e)
+        {
+            _clock = null;
+            toolStripStatusLabel1.Text = "Disconnected";
+            try
+            {
+                if (radioBtnIpAdd.Checked)
+                    _connection = new TcpConnection(txtIpAdd.Text, IntValue(txtPortNo.Text), IntValue(txtReadTimeOut.Text));
+                else
+                    _connection = new SerialConnection("COM" + txtCom.Text, Convert.ToInt32(cmbBaudrate1.SelectedItem), IntValue(txtReadTimeOut.Text));
+                _clock = new Clock(_connection, ProtocolType.IPv4, Int32.Parse(txtSourceAdd.Text), Int32.Parse(txtDestAdd.Text), EncryptionMode.Join, ProtocolType.ADMS);
+                _first = true;
+                toolStripStatusLabel1.Text = "Connected";
+            }
+            catch (Exception ex)
+            {
+                _clock = null;
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void RadioBtnComPortCheckedChanged(object sender, EventArgs e)
+        {
+            txtCom.Enabled = radioBtnComPort.Checked;
+            cmbBaudrate1.Enabled = radioBtnComPort.Checked;
+        }
+
+        private void RadioBtnIpAddCheckedChanged(object sender, EventArgs e)
+        {
+            txtIpAdd.Enabled = radioBtnIpAdd.Checked;
+            txtPortNo.Enabled = radioBtnIpAdd.Checked;
+        }
+
+        private bool CheckClock()
+        {
+            if (_clock != null)
+                return true;
+            MessageBox.Show("Please connect to the clock first");
+            return false;
+        }
+
+        private static int IntValue(string text)
+        {
+            int value;
+            return Int32.TryParse(text, out value) ? value : 0;
+        }
+
+        #endregion
+
         #region SendAlarams
         private void BtnSendAlarmClick(object sender, EventArgs e)
         {
@@ -485,10 +548,10 @@ namespace ST_PROR2Configurer
                         case 18:
                             if (cmbInOut.SelectedItem != null)
                             {
-                                if (Convert.ToBoolean(IntValue(cmbInOut.SelectedItem.ToString())) != _parameters.InOutState)
+                                if ((cmbInOut.SelectedItem.ToString() == InOutState.Enable.ToString()) != _parameters.InOutState)
                                 {
-                                    _clock.SetInOutState(Convert.ToBoolean(IntValue(cmbInOut.SelectedItem.ToString()))); 
-                                    _parameters.InOutState = Convert.ToBoolean(IntValue(cmbInOut.SelectedItem.ToString()));
+                                    _clock.SetInOutState(cmbInOut.SelectedItem.ToString() == InOutState.Enable.ToString()); 
+                                    _parameters.InOutState = cmbInOut.SelectedItem.ToString() == InOutState.Enable.ToString();
                                 }
                             }
                             break;
@@ -764,6 +827,45 @@ namespace ST_PROR2Configurer
 
             MessageBox.Show("ok");
         } 
+
+        private void BtnGetParamClick(object sender, EventArgs e)
+        {
+            if (!CheckClock())
+                return;
+            mainProgressBar.Value = 0;
+            mainProgressBar.Maximum = SettingsCount;
+            mainProgressBar.Visible = true;
+            if (!backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
+        }
+
+        private void BtnGetDateTimeClick(object sender, EventArgs e)
+        {
+            if (!CheckClock())
+                return;
+            try
+            {
+                dateTimePicker1.Value = ((Device)_clock).GetDateTime();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void BtnSetDateTimeClick(object sender, EventArgs e)
+        {
+            if (!CheckClock())
+                return;
+            try
+            {
+                ((Device)_clock).SetDateTime(dateTimePicker1.Value);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
         #endregion
     }
 }

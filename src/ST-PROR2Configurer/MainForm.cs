@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using EosClocks;
@@ -583,6 +584,50 @@ namespace ST_PROR2Configurer
             {
                 e.SuppressKeyPress = true;
             }
+        }
+
+        private void Form1Load(object sender, EventArgs e)
+        {
+            txtAlarm1.Text = _settings.Alarm1;
+            txtAlarm2.Text = _settings.Alarm2;
+            txtAlarm3.Text = _settings.Alarm3;
+            txtAlarm4.Text = _settings.Alarm4;
+            txtAlarm5.Text = _settings.Alarm5;
+            txtAlarm6.Text = _settings.Alarm6;
+            txtAlarm7.Text = _settings.Alarm7;
+            txtAlarm8.Text = _settings.Alarm8;
+
+            txtReaderStartTime1.Text = _settings.ReaderStartTime1;
+            txtReaderStartTime2.Text = _settings.ReaderStartTime2;
+            txtReaderStartTime3.Text = _settings.ReaderStartTime3;
+            txtReaderStartTime4.Text = _settings.ReaderStartTime4;
+            txtReaderStartTime5.Text = _settings.ReaderStartTime5;
+            txtReaderStartTime6.Text = _settings.ReaderStartTime6;
+            txtReaderStartTime7.Text = _settings.ReaderStartTime7;
+            txtReaderStartTime8.Text = _settings.ReaderStartTime8;
+
+            txtReaderEndTime1.Text = _settings.ReaderEndTime1;
+            txtReaderEndTime2.Text = _settings.ReaderEndTime2;
+            txtReaderEndTime3.Text = _settings.ReaderEndTime3;
+            txtReaderEndTime4.Text = _settings.ReaderEndTime4;
+            txtReaderEndTime5.Text = _settings.ReaderEndTime5;
+            txtReaderEndTime6.Text = _settings.ReaderEndTime6;
+            txtReaderEndTime7.Text = _settings.ReaderEndTime7;
+            txtReaderEndTime8.Text = _settings.ReaderEndTime8;
+
+            txtInOutStartTime1.Text = _settings.InOutStartTime1;
+            txtInOutEndTime1.Text = _settings.InOutEndTime1;
+            txtInOutStartTime2.Text = _settings.InOutStartTime2;
+            txtInOutEndTime2.Text = _settings.InOutEndTime2;
+            txtInOutStartTime3.Text = _settings.InOutStartTime3;
+            txtInOutEndTime3.Text = _settings.InOutEndTime3;
+            txtInOutStartTime4.Text = _settings.InOutStartTime4;
+            txtInOutEndTime4.Text = _settings.InOutEndTime4;
+
+            txtDestAdd.Text = _settings.destAddress;
+            radioBtnIpAdd.Checked = _settings.IpOrCom;
+            radioBtnComPort.Checked = !_settings.IpOrCom;
+            Directory.CreateDirectory(_imagesFolderPath);
         }
 
         private void Form1FormClosing(object sender, FormClosingEventArgs e)
