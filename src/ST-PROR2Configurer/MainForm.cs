@@ -632,7 +632,7 @@ namespace ST_PROR2Configurer
 
         private void Form1FormClosing(object sender, FormClosingEventArgs e)
         {
-            _settings.destAddress = txtTrtAdd.Text;
+            _settings.destAddress = txtDestAdd.Text;
             _settings.IpOrCom = radioBtnIpAdd.Checked ? true : false;
 
             _settings.Save(); 
