@@ -43,7 +43,6 @@ namespace ST_PROR2Configurer
             }
             catch (Exception ex)
             {
-                _clock = null;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -830,13 +829,8 @@ namespace ST_PROR2Configurer
 
         private void BtnGetParamClick(object sender, EventArgs e)
         {
-            if (!CheckClock())
-                return;
-            mainProgressBar.Value = 0;
-            mainProgressBar.Maximum = SettingsCount;
-            mainProgressBar.Visible = true;
-            if (!backgroundWorker1.IsBusy)
-                backgroundWorker1.RunWorkerAsync();
+            _first = true;
+            TabControl1SelectedIndexChanged(sender, e);
         }
 
         private void BtnGetDateTimeClick(object sender, EventArgs e)

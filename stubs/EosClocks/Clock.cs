@@ -156,7 +156,6 @@ namespace EosClocks
             if (picture == null)
                 return false;
             picture.WriteTo(stream);
-            stream.Position = 0;
             return true;
         }
 
