@@ -244,13 +244,23 @@ namespace ST_PROR2Configurer
                 return;
             listView1.Items.Clear();
             lblCount.Text = "0"; 
-            int r1 = Convert.ToInt32(txtStartIndex.Text);
-            int r2 = Convert.ToInt32(txtCount.Text);
-            int r3 = r1 + r2;
+            int r1, r2, r3;
+            string trt;
+            try
+            {
+                r1 = Convert.ToInt32(txtStartIndex.Text);
+                r2 = Convert.ToInt32(txtCount.Text);
+                r3 = r1 + r2;
+                trt = _clock.GetTRT().ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
 
             List<ClockRecord> recs =null;
             List<string> badRecs=null;
-            string trt=_clock.GetTRT().ToString();
             while (r1 < r3)
             {
                 try
@@ -269,6 +279,7 @@ namespace ST_PROR2Configurer
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString()); 
+                    return;
                 }
                 if (recs == null || recs.Count == 0 )
                 {
@@ -345,6 +356,9 @@ namespace ST_PROR2Configurer
 
         private void BtnSetParamClick(object sender, EventArgs e)
         {
+            if (!CheckClock())
+                return;
+            string errors = string.Empty;
             for (int i = 0; i < SettingsCount; i++)
             {
                 try
@@ -815,8 +829,10 @@ namespace ST_PROR2Configurer
                            
                     }
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    errors += ex.Message + Environment.NewLine;
+                }
             }
             mainProgressBar.Value = 0;
             mainProgressBar.Maximum = SettingsCount;
@@ -824,7 +840,7 @@ namespace ST_PROR2Configurer
             if(!backgroundWorker1.IsBusy)
                 backgroundWorker1.RunWorkerAsync();
 
-            MessageBox.Show("ok");
+            MessageBox.Show(errors == string.Empty ? "ok" : errors);
         } 
 
         private void BtnGetParamClick(object sender, EventArgs e)

@@ -91,8 +91,10 @@ namespace ST_PROR2Configurer.Tests
             var records = Enumerable.Range(1, 150).Select(i => i + ";2026/03/05 08:30;;").ToList();
             records.Insert(120, "garbled record");
             Connect(records.ToArray());
-            Type("txtStartIndex", "0");
             Type("txtCount", "151");
+            Click("btnDump");
+            Assert.Single(Messages);
+            Type("txtStartIndex", "0");
 
             Click("btnDump");
 
@@ -147,6 +149,8 @@ namespace ST_PROR2Configurer.Tests
         [Fact]
         public void Job08SetWritesTheChangedFieldsAndReadsThemAgain()
         {
+            Start();
+            Click("btnSetParam");
             Connect();
             Choose("cmbLanguage", "ENGLISH");
             Choose("cmbBarcodeModule", "Enable");
@@ -162,7 +166,7 @@ namespace ST_PROR2Configurer.Tests
             Assert.Equal(30, clock.GetStandbyTime());
             Assert.Equal("10.0.0.1", clock.GetGetway());
             Assert.Equal("0", Field<Control>("txtSerialNumber").Text);
-            Assert.Equal(new[] { "ok" }, Messages);
+            Assert.Equal(new[] { "Please connect to the clock first", "ok" }, Messages);
         }
 
         [Fact]
