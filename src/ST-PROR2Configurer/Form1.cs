@@ -153,6 +153,7 @@ namespace ST_PROR2Configurer
                     recs.Add(r);
                     _clock.NextRecord();
                 }
+                dtt = System.Environment.TickCount;
                 listView1.Items.Clear();
                 imageList1.Images.Clear();
                 lblRecordCount.Text = string.Format("Count:{0} -- Start:{1} --- End:{2} --- Time:{3}", recs.Count, dt, dtt, dtt - dt);
@@ -201,7 +202,8 @@ namespace ST_PROR2Configurer
                     Image img = Image.FromStream(stream);
                     pictureBox1.Image = img;
                 }
-                stream.Dispose();
+                else
+                    stream.Dispose();
             }
             catch (Exception ex)
             {
@@ -222,9 +224,15 @@ namespace ST_PROR2Configurer
 
                 if (_clock.SwitchFPMBetweenMainboardAndPC(true))
                 {
-                    _clock.Sensor.Prepare();
-                    MessageBox.Show(@"Sensor Serial No :" + _clock.Sensor.SensorVersion);
-                    _clock.SwitchFPMBetweenMainboardAndPC(false);
+                    try
+                    {
+                        _clock.Sensor.Prepare();
+                        MessageBox.Show(@"Sensor Serial No :" + _clock.Sensor.SensorVersion);
+                    }
+                    finally
+                    {
+                        _clock.SwitchFPMBetweenMainboardAndPC(false);
+                    }
                     MessageBox.Show("Ok");
                 }
                 else
@@ -721,8 +729,10 @@ namespace ST_PROR2Configurer
                             if (cmbContactlessMode.SelectedItem != null)
                             {
                                 if (cmbContactlessMode.SelectedIndex != (int)_parameters.ContactlessMode)
-                                    
+                                {
                                     _clock.SetContactlessMode((ContactlessMode)cmbContactlessMode.SelectedIndex);
+                                    _parameters.ContactlessMode = (ContactlessMode)cmbContactlessMode.SelectedIndex;
+                                }
                             }
                             break;
                         case 34:
