@@ -23,7 +23,7 @@ namespace ST_PROR2Configurer
             isCheckOk = txtReaderStartTime8.Text != "__:__";
             if(!isCheckOk)
             {
-                txtReaderStartTime1.Text=string.Empty;
+                txtReaderStartTime8.Text=string.Empty;
             }
             try
             {
@@ -344,11 +344,12 @@ namespace ST_PROR2Configurer
                             worker.ReportProgress(i);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         trying = trying + 1;
                         if (trying >= _connection.RetryCount)
                         {
+                            e.Result = ex.Message;
                             break;
                         }
                     }
@@ -517,6 +518,8 @@ namespace ST_PROR2Configurer
         private void BackgroundWorker1RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             mainProgressBar.Visible = false;
+            if (e.Error == null && e.Result != null)
+                MessageBox.Show(e.Result.ToString());
         }
 
         private void AutoCheckDate()
@@ -545,16 +548,17 @@ namespace ST_PROR2Configurer
                 {
                     ((Device)_clock).SetDateTime(first);
                 }
-                catch (Exception )
+                catch (Exception ex)
                 {
-                    
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
                 Thread.Sleep(6000);
                 first = first.AddDays(1);
 
                 var datetime = ((Device)_clock).GetDateTime();
-                var ch1 = datetime.Date.Year + "" + datetime.Date.Month + datetime.Date.Day;
-                var ch2 = first.Date.Year + "" + first.Date.Month + first.Day;
+                var ch1 = datetime.Date.Year + "/" + datetime.Date.Month + "/" + datetime.Date.Day;
+                var ch2 = first.Date.Year + "/" + first.Date.Month + "/" + first.Day;
                 bool ischeck = ch1 != ch2;
                 if(ischeck)
                 {
