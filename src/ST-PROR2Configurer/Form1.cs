@@ -865,7 +865,7 @@ namespace ST_PROR2Configurer
                 return;
             try
             {
-                dateTimePicker1.Value = ((Device)_clock).GetDateTime();
+                dateTimePicker1.Value = _clock.GetDateTime();
             }
             catch (Exception ex)
             {
@@ -879,7 +879,7 @@ namespace ST_PROR2Configurer
                 return;
             try
             {
-                ((Device)_clock).SetDateTime(dateTimePicker1.Value);
+                _clock.SetDateTime(dateTimePicker1.Value);
             }
             catch (Exception ex)
             {

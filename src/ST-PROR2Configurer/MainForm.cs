@@ -206,7 +206,7 @@ namespace ST_PROR2Configurer
                             case 7:
                                 break;
                             case 8:
-                                string serial = ((Hardware)_clock).GetSerial();
+                                string serial = _clock.GetSerial();
                                 _parameters.Serialnumber = serial;
                                 break;
                             case 9:
@@ -546,7 +546,7 @@ namespace ST_PROR2Configurer
                 first = first.Date.Add(Convert.ToDateTime("23:59:57").TimeOfDay);
                 try
                 {
-                    ((Device)_clock).SetDateTime(first);
+                    _clock.SetDateTime(first);
                 }
                 catch (Exception ex)
                 {
@@ -556,7 +556,7 @@ namespace ST_PROR2Configurer
                 Thread.Sleep(6000);
                 first = first.AddDays(1);
 
-                var datetime = ((Device)_clock).GetDateTime();
+                var datetime = _clock.GetDateTime();
                 var ch1 = datetime.Date.Year + "/" + datetime.Date.Month + "/" + datetime.Date.Day;
                 var ch2 = first.Date.Year + "/" + first.Date.Month + "/" + first.Day;
                 bool ischeck = ch1 != ch2;

@@ -1,4 +1,4 @@
-// Stand-in for the ST-Pro R2 clock as the maker's library EosClocks shows it (Hardware, Device, Clock, Sensor).
+// Stand-in for the ST-Pro R2 clock as the maker's library EosClocks shows it (Clock, Sensor).
 // Each call does its work on the memory that the connection keeps: what a Set stores, its Get returns.
 using System;
 using System.Collections.Generic;
@@ -8,45 +8,14 @@ using System.Linq;
 
 namespace EosClocks
 {
-    public class Hardware
+    public class Clock
     {
         internal readonly Connection Connection;
 
-        protected Hardware(Connection connection)
+        public Clock(Connection connection, ProtocolType protocol, int sourceAddress, int destinationAddress,
+                     EncryptionMode encryption, ProtocolType applicationProtocol)
         {
             Connection = connection;
-        }
-
-        public string GetSerial() { return Load("Serial", 0).ToString(); }
-
-        internal T Load<T>(string name, T initial)
-        {
-            object value;
-            return Connection.Settings.TryGetValue(name, out value) ? (T)value : initial;
-        }
-
-        internal void Store(string name, object value)
-        {
-            Connection.Settings[name] = value;
-        }
-    }
-
-    public class Device : Hardware
-    {
-        protected Device(Connection connection) : base(connection)
-        {
-        }
-
-        // The clock runs on: it keeps its difference from the computer's clock.
-        public DateTime GetDateTime() { return DateTime.Now + Connection.TimeOffset; }
-        public void SetDateTime(DateTime dateTime) { Connection.TimeOffset = dateTime - DateTime.Now; }
-    }
-
-    public class Clock : Device
-    {
-        public Clock(Connection connection, ProtocolType protocol, int sourceAddress, int destinationAddress,
-                     EncryptionMode encryption, ProtocolType applicationProtocol) : base(connection)
-        {
             Sensor = new Sensor(connection);
         }
 
@@ -54,6 +23,10 @@ namespace EosClocks
         public Sensor Sensor { get; private set; }
 
         #region Settings
+
+        // The clock runs on: it keeps its difference from the computer's clock.
+        public DateTime GetDateTime() { return DateTime.Now + Connection.TimeOffset; }
+        public void SetDateTime(DateTime dateTime) { Connection.TimeOffset = dateTime - DateTime.Now; }
 
         public void SetLanguage(string language) { Store("Language", language); }
         public string GetLanguage() { return Load("Language", "PERSIAN"); }
@@ -71,6 +44,7 @@ namespace EosClocks
         public string GetSetupPassword() { return Load("SetupPassword", string.Empty); }
         public void SetFactoryCode(int code) { Store("FactoryCode", code); }
         public void SetSerial(int serial) { Store("Serial", serial); }
+        public string GetSerial() { return Load("Serial", 0).ToString(); }
         public void SetReapetCheck(int time) { Store("RepeatCheck", time); }
         public int GetReapetCheck() { return Load("RepeatCheck", 0); }
         public void SetF1KeyState(bool state) { Store("F1Key", state); }
@@ -133,6 +107,17 @@ namespace EosClocks
         public void SetWifiModuleState(bool state) { Store("WifiModule", state); }
         public bool GetWifiModuleState() { return Load("WifiModule", false); }
         public void SetGprsModuleState(bool state) { Store("GprsModule", state); }
+
+        internal T Load<T>(string name, T initial)
+        {
+            object value;
+            return Connection.Settings.TryGetValue(name, out value) ? (T)value : initial;
+        }
+
+        internal void Store(string name, object value)
+        {
+            Connection.Settings[name] = value;
+        }
 
         #endregion
 
