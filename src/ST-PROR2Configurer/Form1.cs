@@ -136,11 +136,11 @@ namespace ST_PROR2Configurer
             try
             {
                 List<Record> recs = new List<Record>();
-                int dt = System.Environment.TickCount;
+                int dt = Environment.TickCount;
 
                 _clock.GetRecordIoImagesState = getImages.Checked ? ClockGetIoImagesState.Enable : ClockGetIoImagesState.Disable;
 
-                int dtt = System.Environment.TickCount;
+                int dtt = Environment.TickCount;
                 if (_clock.IsEmpty())
                 {
                     listView1.Items.Clear();
@@ -153,7 +153,7 @@ namespace ST_PROR2Configurer
                     recs.Add(r);
                     _clock.NextRecord();
                 }
-                dtt = System.Environment.TickCount;
+                dtt = Environment.TickCount;
                 listView1.Items.Clear();
                 imageList1.Images.Clear();
                 lblRecordCount.Text = string.Format("Count:{0} -- Start:{1} --- End:{2} --- Time:{3}", recs.Count, dt, dtt, dtt - dt);
@@ -167,8 +167,7 @@ namespace ST_PROR2Configurer
                         var f = File.OpenWrite(_imagesFolderPath+fileName);
                         f.Write(r.ImageData.GetBuffer(),0,(int)r.ImageData.Position);
                         f.Close();
-                        Bitmap img = new Bitmap(r.ImageData);
-                        imageList1.Images.Add(img);
+                        imageList1.Images.Add(new Bitmap(r.ImageData));
                         imageIndex = imageList1.Images.Count - 1;
                     }
                     listView1.Items.Add(r.ToString(), imageIndex);
@@ -199,8 +198,7 @@ namespace ST_PROR2Configurer
                 }
                 if (_clock.GetRecordImage(Convert.ToInt32(txtPointer.Text) - 1, stream))
                 {
-                    Image img = Image.FromStream(stream);
-                    pictureBox1.Image = img;
+                    pictureBox1.Image = Image.FromStream(stream);
                 }
                 else
                     stream.Dispose();
@@ -314,13 +312,10 @@ namespace ST_PROR2Configurer
             foreach (ClockRecord rec in recs)
             {
                 int rLen = rec.ToString().Length;
-                num = string.Empty;
                 num = rec.ToString().Substring(0, rec.ToString().LastIndexOf(','));
-                num = num.ToString().Substring(num.ToString().LastIndexOf(':') + 1);
-                m = string.Empty;
+                num = num.Substring(num.LastIndexOf(':') + 1);
                 m = rec.ToString().Substring(rLen - 5);
                 m = m.Substring(0, 2) + m.Substring(3, 2);
-                tt = string.Empty;
                 tt = rec.ToString().Substring(rLen - 11, 5);
                 tt = tt.Substring(0, 2) + tt.Substring(3, 2);
                 dd = rec.ToString().Substring(rLen - 14, 2);
@@ -338,11 +333,11 @@ namespace ST_PROR2Configurer
                     rec.RecType2 = "00";
                 if (radioBtnComPort.Checked)
                 {
-                    File.AppendAllText(fp, "" + trt.PadLeft(3, '0') + num.PadLeft(10, '0') + "X" + m + tt + f_missin + dd + " " + Convert.ToInt32(txtCom.Text) + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
+                    File.AppendAllText(fp, trt.PadLeft(3, '0') + num.PadLeft(10, '0') + "X" + m + tt + f_missin + dd + " " + Convert.ToInt32(txtCom.Text) + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
                 }
                 else
                 {
-                    File.AppendAllText(fp, "" + trt.PadLeft(3, '0') + num.PadLeft(10, '0') + "X" + m + tt + f_missin + dd + " " + _clock.GetIpAddress() + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
+                    File.AppendAllText(fp, trt.PadLeft(3, '0') + num.PadLeft(10, '0') + "X" + m + tt + f_missin + dd + " " + _clock.GetIpAddress() + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
                 }
             }
             if (badRecs != null && badRecs.Count > 0)
@@ -399,8 +394,7 @@ namespace ST_PROR2Configurer
                         case 2:
                             if (cmbDaylightSaving.SelectedItem != null)
                             {
-                                bool state;
-                                state = cmbDaylightSaving.SelectedItem.ToString() ==
+                                bool state = cmbDaylightSaving.SelectedItem.ToString() ==
                                         DayLightSaving.Enable.ToString();
                                 if (state != _parameters.DayLightSaving)
                                 {

@@ -15,13 +15,11 @@ namespace ST_PROR2Configurer
         #region Methods     
         private void BtnSendReaderClick(object sender, EventArgs e)
         {
-            bool isCheckOk = CheckClock();
-            if(!isCheckOk)
+            if(!CheckClock())
             {
                 return;
             }
-            isCheckOk = txtReaderStartTime8.Text != "__:__";
-            if(!isCheckOk)
+            if(txtReaderStartTime8.Text == "__:__")
             {
                 txtReaderStartTime8.Text=string.Empty;
             }
@@ -115,19 +113,16 @@ namespace ST_PROR2Configurer
         private void BtnProgramDevClick(object sender, EventArgs e)
         {
             int status;
-            bool isCheckOk = CheckClock();
-            if(!isCheckOk)
+            if(!CheckClock())
             {
                 return;
             }
                         
-            isCheckOk = openFileDialog1.ShowDialog() == DialogResult.OK;
-            if(!isCheckOk)
+            if(openFileDialog1.ShowDialog() != DialogResult.OK)
             {
                 return;
             }
-            isCheckOk = _clock.ProgramDevice(openFileDialog1.FileName, out status);
-            if(isCheckOk)
+            if(_clock.ProgramDevice(openFileDialog1.FileName, out status))
             {
                 MessageBox.Show("Ok ");
             }
@@ -139,23 +134,19 @@ namespace ST_PROR2Configurer
 
         private void TabControl1SelectedIndexChanged(object sender, EventArgs e)
         {
-            bool isCheckOk = CheckClock();
-            if(!isCheckOk)
+            if(!CheckClock())
             {
                 return;
             }
-            isCheckOk = tabControl1.SelectedIndex == 2;
-            if(isCheckOk)
+            if(tabControl1.SelectedIndex == 2)
             {
-                isCheckOk = _first;
-                if(isCheckOk)
+                if(_first)
                 {
                     _first = false;
                     mainProgressBar.Value = 0;
                     mainProgressBar.Maximum = SettingsCount;
                     mainProgressBar.Visible = true;
-                    isCheckOk = !backgroundWorker1.IsBusy;
-                    if (isCheckOk)
+                    if (!backgroundWorker1.IsBusy)
                     {
                         backgroundWorker1.RunWorkerAsync();
                     }
@@ -176,167 +167,127 @@ namespace ST_PROR2Configurer
                         switch (i)
                         {
                             case 0:
-                                string language = _clock.GetLanguage();
-                                _parameters.Language = language;
+                                _parameters.Language = _clock.GetLanguage();
                                 break;
                             case 1:
-                                DateType caltype = _clock.GetCalendarType();
-                                _parameters.Calendar = caltype;
+                                _parameters.Calendar = _clock.GetCalendarType();
                                 break;
                             case 2:
-                                bool daySaving = _clock.GetDayLightSaving();
-                                _parameters.DayLightSaving = daySaving;
+                                _parameters.DayLightSaving = _clock.GetDayLightSaving();
                                 break;
                             case 3:
-                                bool spk = _clock.GetSpeakerState();
-                                _parameters.Speaker = spk;
+                                _parameters.Speaker = _clock.GetSpeakerState();
                                 break;
                             case 4:
-                                bool backlight = _clock.GetBacklightState();
-                                _parameters.BackLight = backlight;
+                                _parameters.BackLight = _clock.GetBacklightState();
                                 break;
                             case 5:
-                                int stndtime = _clock.GetStandbyTime();
-                                _parameters.StandbyTime = stndtime;
+                                _parameters.StandbyTime = _clock.GetStandbyTime();
                                 break;
                             case 6:
-                                string pass = _clock.GetSetupPassword();
-                                _parameters.SetupPassword = pass;
+                                _parameters.SetupPassword = _clock.GetSetupPassword();
                                 break;
                             case 7:
                                 break;
                             case 8:
-                                string serial = _clock.GetSerial();
-                                _parameters.Serialnumber = serial;
+                                _parameters.Serialnumber = _clock.GetSerial();
                                 break;
                             case 9:
-                                int rdpointer = _clock.GetReadPointer();
-                                _parameters.RdPointer = rdpointer;
+                                _parameters.RdPointer = _clock.GetReadPointer();
                                 break;
                             case 10:
-                                int wrpointer = _clock.GetWritePointer();
-                                _parameters.WrPointer = wrpointer;
+                                _parameters.WrPointer = _clock.GetWritePointer();
                                 break;
                             case 11:
-                                int reptime = _clock.GetReapetCheck();
-                                _parameters.RepeatTime = reptime;
+                                _parameters.RepeatTime = _clock.GetReapetCheck();
                                 break;
                             case 12:
-                                bool f1 = _clock.GetF1KeyState();
-                                _parameters.F1KeyState =  f1;
+                                _parameters.F1KeyState = _clock.GetF1KeyState();
                                 break;
                             case 13:
-                                bool f2 = _clock.GetF2KeyState();
-                                _parameters.F2KeyState = f2;
+                                _parameters.F2KeyState = _clock.GetF2KeyState();
                                 break;
                             case 14:
-                                bool mission = _clock.GetMissionKeyState();
-                                _parameters.MissionKeyState = mission;
+                                _parameters.MissionKeyState = _clock.GetMissionKeyState();
                                 break;
                             case 15:
-                                bool vacation = _clock.GetVacationKeyState();
-                                _parameters.VacationKeyState = vacation;
+                                _parameters.VacationKeyState = _clock.GetVacationKeyState();
                                 break;
                             case 16:
-                                bool miscard = _clock.GetMissionCardState();
-                                _parameters.MissionCardState = miscard;
+                                _parameters.MissionCardState = _clock.GetMissionCardState();
                                 break;
                             case 17:
-                                bool vaccard = _clock.GetVacationCardState();
-                                _parameters.VacationCardState = vaccard;
+                                _parameters.VacationCardState = _clock.GetVacationCardState();
                                 break;
                             case 18:
                             case 19:
-                                int session = _clock.GetSessionTimeout();
-                                _parameters.SessionTimeOut = session;
+                                _parameters.SessionTimeOut = _clock.GetSessionTimeout();
                                 break;
                             case 20:
-                                int packetdelay = _clock.GetInterPacketDelay();
-                                _parameters.PacketDelay = packetdelay;
+                                _parameters.PacketDelay = _clock.GetInterPacketDelay();
                                 break;
                             case 21:
-                                int trt = _clock.GetTRT();
-                                _parameters.TrtAddress = trt;
+                                _parameters.TrtAddress = _clock.GetTRT();
                                 break;
                             case 22:
-                                int baudrate = _clock.GetBaudRate();
-                                _parameters.Baudrate = baudrate;
+                                _parameters.Baudrate = _clock.GetBaudRate();
                                 break;
                             case 23:
-                                string ip = _clock.GetIpAddress();
-                                _parameters.Ip = ip;
+                                _parameters.Ip = _clock.GetIpAddress();
                                 break;
                             case 24:
-                                string getway = _clock.GetGetway();
-                                _parameters.Gateway = getway;
+                                _parameters.Gateway = _clock.GetGetway();
                                 break;
                             case 25:
-                                string subnet = _clock.GetSubnet();
-                                _parameters.Subnet = subnet;
+                                _parameters.Subnet = _clock.GetSubnet();
                                 break;
                             case 26:
-                                string server = _clock.GetServer();
-                                _parameters.Server = server;
+                                _parameters.Server = _clock.GetServer();
                                 break;
                             case 27:
-                                bool finger = _clock.GetFingerModuleState();
-                                _parameters.FingerModule = finger;
+                                _parameters.FingerModule = _clock.GetFingerModuleState();
                                 break;
                             case 28:
-                                bool mifare = _clock.GetMifareModuleState();
-                                _parameters.MifareModule = mifare;
+                                _parameters.MifareModule = _clock.GetMifareModuleState();
                                 break;
                             case 29:
-                                var mifMode = _clock.GetMifareMode();
-                                _parameters.MifareMode =mifMode;
+                                _parameters.MifareMode = _clock.GetMifareMode();
                                 break;
                             case 30:
-                                int mifsector = _clock.GetMifareSector();
-                                _parameters.MifareSector = mifsector;
+                                _parameters.MifareSector = _clock.GetMifareSector();
                                 break;
                             case 31:
-                                int mifblock = _clock.GetMifareBlock();
-                                _parameters.MifareBlock =mifblock;
+                                _parameters.MifareBlock = _clock.GetMifareBlock();
                                 break;
                             case 32:
-                                bool contaclessmodule = _clock.GetContactlessModuleState();
-                                _parameters.ContaclessModule =  contaclessmodule;
+                                _parameters.ContaclessModule = _clock.GetContactlessModuleState();
                                 break;
                             case 33:
-                                var contamode = _clock.GetContactlessMode();
-                                _parameters.ContactlessMode = contamode;
+                                _parameters.ContactlessMode = _clock.GetContactlessMode();
                                 break;
                             case 34:
-                                bool magmodule = _clock.GetMagenetModuleState();
-                                _parameters.MagnetModule = magmodule;
+                                _parameters.MagnetModule = _clock.GetMagenetModuleState();
                                 break;
                             case 35:
-                                EosClocks.MagnetMode magmod = _clock.GetMagnetMode();
-                                _parameters.MagnetMode = magmod;
+                                _parameters.MagnetMode = _clock.GetMagnetMode();
                                 break;
                             case 36:
-                                bool barmodule = _clock.GetBarcodeModuleState();
-                                _parameters.BarCodeModule = barmodule;
+                                _parameters.BarCodeModule = _clock.GetBarcodeModuleState();
                                 break;
                             case 37:
-                                EosClocks.BarcodeMode barmode = _clock.GetBarcodeMode();
-                                _parameters.BarCodeMode = barmode;
+                                _parameters.BarCodeMode = _clock.GetBarcodeMode();
                                 break;
                             case 38:
-                                bool cammodule = _clock.GetCameraModuleState();
-                                _parameters.CameraModule = cammodule;
+                                _parameters.CameraModule = _clock.GetCameraModuleState();
                                 break;
                             case 39:
-                                EosClocks.CameraMode cammode = _clock.GetCameraMode();
-                                _parameters.CameraMode = cammode;
+                                _parameters.CameraMode = _clock.GetCameraMode();
                                 break;
                             case 40:
-                                bool netmodule = _clock.GetNetModuleState();
-                                _parameters.NetModule = netmodule;
+                                _parameters.NetModule = _clock.GetNetModuleState();
                                 break;
                             case 41:
-                                bool wifimodule = _clock.GetWifiModuleState();
-                                _parameters.WifiModule = wifimodule;
+                                _parameters.WifiModule = _clock.GetWifiModuleState();
                                 break;
                         }
                         if (worker != null)
@@ -559,8 +510,7 @@ namespace ST_PROR2Configurer
                 var datetime = _clock.GetDateTime();
                 var ch1 = datetime.Date.Year + "/" + datetime.Date.Month + "/" + datetime.Date.Day;
                 var ch2 = first.Date.Year + "/" + first.Date.Month + "/" + first.Day;
-                bool ischeck = ch1 != ch2;
-                if(ischeck)
+                if(ch1 != ch2)
                 {
                     var dt = miCal.GetYear(first) + "/" + miCal.GetMonth(first) + "/" + miCal.GetDayOfMonth(first);
                     listBoxError.Items.Add(dt);
@@ -637,7 +587,7 @@ namespace ST_PROR2Configurer
         private void Form1FormClosing(object sender, FormClosingEventArgs e)
         {
             _settings.destAddress = txtDestAdd.Text;
-            _settings.IpOrCom = radioBtnIpAdd.Checked ? true : false;
+            _settings.IpOrCom = radioBtnIpAdd.Checked;
 
             _settings.Save(); 
         }
