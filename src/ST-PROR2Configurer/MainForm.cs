@@ -533,8 +533,8 @@ namespace ST_PROR2Configurer
 
         private void TextBoxKeyDown(object sender, KeyEventArgs e)
         {
-            if (!((e.KeyValue >= 48 && e.KeyValue <= 57) || e.KeyValue == 8 || e.KeyValue == 46 || e.KeyValue == 37 || e.KeyValue == 39
-                  || (e.KeyValue >= 96 && e.KeyValue <= 105)))
+            if (!((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) || e.KeyCode == Keys.Back || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Left || e.KeyCode == Keys.Right
+                  || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)))
             {
                 e.SuppressKeyPress = true;
             }
