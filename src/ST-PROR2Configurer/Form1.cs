@@ -75,7 +75,7 @@ namespace ST_PROR2Configurer
 
         #endregion
 
-        #region SendAlarams
+        #region SendAlarms
         private void BtnSendAlarmClick(object sender, EventArgs e)
         {
             if (!CheckClock())
@@ -136,15 +136,15 @@ namespace ST_PROR2Configurer
             try
             {
                 List<Record> recs = new List<Record>();
-                int dt = Environment.TickCount;
+                int start = Environment.TickCount;
 
                 _clock.GetRecordIoImagesState = getImages.Checked ? ClockGetIoImagesState.Enable : ClockGetIoImagesState.Disable;
 
-                int dtt = Environment.TickCount;
+                int end = Environment.TickCount;
                 if (_clock.IsEmpty())
                 {
                     listView1.Items.Clear();
-                    lblRecordCount.Text = string.Format("Count:{0} -- Start:{1} --- End:{2} --- Time:{3}", recs.Count, dt, dtt, dtt - dt);
+                    lblRecordCount.Text = string.Format("Count:{0} -- Start:{1} --- End:{2} --- Time:{3}", recs.Count, start, end, end - start);
                     return;
                 }
                 while (!_clock.IsEmpty())
@@ -153,10 +153,10 @@ namespace ST_PROR2Configurer
                     recs.Add(r);
                     _clock.NextRecord();
                 }
-                dtt = Environment.TickCount;
+                end = Environment.TickCount;
                 listView1.Items.Clear();
                 imageList1.Images.Clear();
-                lblRecordCount.Text = string.Format("Count:{0} -- Start:{1} --- End:{2} --- Time:{3}", recs.Count, dt, dtt, dtt - dt);
+                lblRecordCount.Text = string.Format("Count:{0} -- Start:{1} --- End:{2} --- Time:{3}", recs.Count, start, end, end - start);
                 foreach (Record record in recs)
                 {
                     ClockRecord r = (ClockRecord) record;
@@ -164,9 +164,9 @@ namespace ST_PROR2Configurer
                     if (r.ImageData != null)
                     {
                         string fileName=string.Format("\\{0}_{1}.bmp",r.ID,r.DateTime.ToString("yyyyMMdd_HHmmss"));
-                        var f = File.OpenWrite(_imagesFolderPath+fileName);
-                        f.Write(r.ImageData.GetBuffer(),0,(int)r.ImageData.Position);
-                        f.Close();
+                        var file = File.OpenWrite(_imagesFolderPath+fileName);
+                        file.Write(r.ImageData.GetBuffer(),0,(int)r.ImageData.Position);
+                        file.Close();
                         imageList1.Images.Add(new Bitmap(r.ImageData));
                         imageIndex = imageList1.Images.Count - 1;
                     }
@@ -250,13 +250,13 @@ namespace ST_PROR2Configurer
                 return;
             listView1.Items.Clear();
             lblCount.Text = "0"; 
-            int r1, r2, r3;
+            int index, count, end;
             string trt;
             try
             {
-                r1 = Convert.ToInt32(txtStartIndex.Text);
-                r2 = Convert.ToInt32(txtCount.Text);
-                r3 = r1 + r2;
+                index = Convert.ToInt32(txtStartIndex.Text);
+                count = Convert.ToInt32(txtCount.Text);
+                end = index + count;
                 trt = _clock.GetTRT().ToString();
             }
             catch (Exception ex)
@@ -267,19 +267,19 @@ namespace ST_PROR2Configurer
 
             List<ClockRecord> recs =null;
             List<string> badRecs=null;
-            while (r1 < r3)
+            while (index < end)
             {
                 try
                 {
-                    if ((r3 - r1) < 100)
+                    if ((end - index) < 100)
                     {
-                        recs = _clock.Dump(r1, r3 - r1,out badRecs);
-                        r1 = r3;
+                        recs = _clock.Dump(index, end - index,out badRecs);
+                        index = end;
                     }
                     else
                     {
-                        recs = _clock.Dump(r1, 100, out badRecs);
-                        r1 += 100;
+                        recs = _clock.Dump(index, 100, out badRecs);
+                        index += 100;
                     }
                 }
                 catch (Exception ex)
@@ -308,24 +308,24 @@ namespace ST_PROR2Configurer
         private void AddRecsToDumpFile(List<ClockRecord> recs, List<string> badRecs, string trt)
         {
             string fp = Application.StartupPath + "\\Dump.txt";
-            string num = string.Empty,  m = string.Empty,  tt = string.Empty,  dd = string.Empty, f_missin = string.Empty;
+            string id = string.Empty,  time = string.Empty,  monthDay = string.Empty,  year = string.Empty, missionFlag = string.Empty;
             foreach (ClockRecord rec in recs)
             {
                 int rLen = rec.ToString().Length;
-                num = rec.ToString().Substring(0, rec.ToString().LastIndexOf(','));
-                num = num.Substring(num.LastIndexOf(':') + 1);
-                m = rec.ToString().Substring(rLen - 5);
-                m = m.Substring(0, 2) + m.Substring(3, 2);
-                tt = rec.ToString().Substring(rLen - 11, 5);
-                tt = tt.Substring(0, 2) + tt.Substring(3, 2);
-                dd = rec.ToString().Substring(rLen - 14, 2);
+                id = rec.ToString().Substring(0, rec.ToString().LastIndexOf(','));
+                id = id.Substring(id.LastIndexOf(':') + 1);
+                time = rec.ToString().Substring(rLen - 5);
+                time = time.Substring(0, 2) + time.Substring(3, 2);
+                monthDay = rec.ToString().Substring(rLen - 11, 5);
+                monthDay = monthDay.Substring(0, 2) + monthDay.Substring(3, 2);
+                year = rec.ToString().Substring(rLen - 14, 2);
                 // Missions/Leave
                 if (rec.IsLeaveOfAbsence)
-                    f_missin = "E";
+                    missionFlag = "E";
                 else if (rec.IsMission)
-                    f_missin = "F"; 
+                    missionFlag = "F"; 
                 else
-                    f_missin = " "; 
+                    missionFlag = " "; 
 
                 if (rec.RecType1 == null)
                     rec.RecType1 = "00";
@@ -333,11 +333,11 @@ namespace ST_PROR2Configurer
                     rec.RecType2 = "00";
                 if (radioBtnComPort.Checked)
                 {
-                    File.AppendAllText(fp, trt.PadLeft(3, '0') + num.PadLeft(10, '0') + "X" + m + tt + f_missin + dd + " " + Convert.ToInt32(txtCom.Text) + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
+                    File.AppendAllText(fp, trt.PadLeft(3, '0') + id.PadLeft(10, '0') + "X" + time + monthDay + missionFlag + year + " " + Convert.ToInt32(txtCom.Text) + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
                 }
                 else
                 {
-                    File.AppendAllText(fp, trt.PadLeft(3, '0') + num.PadLeft(10, '0') + "X" + m + tt + f_missin + dd + " " + _clock.GetIpAddress() + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
+                    File.AppendAllText(fp, trt.PadLeft(3, '0') + id.PadLeft(10, '0') + "X" + time + monthDay + missionFlag + year + " " + _clock.GetIpAddress() + "," + rec.RecType1 + rec.RecType2 + Environment.NewLine);
                 }
             }
             if (badRecs != null && badRecs.Count > 0)

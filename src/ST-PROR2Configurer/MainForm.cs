@@ -480,24 +480,24 @@ namespace ST_PROR2Configurer
             {
                 return;
             }
-            var listStartDate = Convert.ToInt32(txtBoxStartDate.Text.Substring(0, 4));
-            var listStartMonth = Convert.ToInt32(txtBoxStartDate.Text.Substring(5, 2));
-            var listStartDay = Convert.ToInt32(txtBoxStartDate.Text.Substring(8, 2));
-            var startDate = new PersianCalendar().ToDateTime(listStartDate, listStartMonth, listStartDay, 0, 0, 0, 0);
-            var listEndDate = Convert.ToInt32(txtBoxEndDate.Text.Substring(0, 4));
-            var listEndMonth = Convert.ToInt32(txtBoxEndDate.Text.Substring(5, 2));
-            var listEndDay = Convert.ToInt32(txtBoxEndDate.Text.Substring(8, 2));
-            var endDate = new PersianCalendar().ToDateTime(listEndDate, listEndMonth, listEndDay, 0, 0, 0, 0);
+            var startYear = Convert.ToInt32(txtBoxStartDate.Text.Substring(0, 4));
+            var startMonth = Convert.ToInt32(txtBoxStartDate.Text.Substring(5, 2));
+            var startDay = Convert.ToInt32(txtBoxStartDate.Text.Substring(8, 2));
+            var startDate = new PersianCalendar().ToDateTime(startYear, startMonth, startDay, 0, 0, 0, 0);
+            var endYear = Convert.ToInt32(txtBoxEndDate.Text.Substring(0, 4));
+            var endMonth = Convert.ToInt32(txtBoxEndDate.Text.Substring(5, 2));
+            var endDay = Convert.ToInt32(txtBoxEndDate.Text.Substring(8, 2));
+            var endDate = new PersianCalendar().ToDateTime(endYear, endMonth, endDay, 0, 0, 0, 0);
             var timespan = endDate - startDate;
-            var miCal = new PersianCalendar();
-            DateTime first = startDate.Date;
+            var persianCalendar = new PersianCalendar();
+            DateTime day = startDate.Date;
             for (int i = 0; i < timespan.TotalDays; i++)
             {
 
-                first = first.Date.Add(Convert.ToDateTime("23:59:57").TimeOfDay);
+                day = day.Date.Add(Convert.ToDateTime("23:59:57").TimeOfDay);
                 try
                 {
-                    _clock.SetDateTime(first);
+                    _clock.SetDateTime(day);
                 }
                 catch (Exception ex)
                 {
@@ -505,15 +505,15 @@ namespace ST_PROR2Configurer
                     return;
                 }
                 Thread.Sleep(6000);
-                first = first.AddDays(1);
+                day = day.AddDays(1);
 
                 var datetime = _clock.GetDateTime();
-                var ch1 = datetime.Date.Year + "/" + datetime.Date.Month + "/" + datetime.Date.Day;
-                var ch2 = first.Date.Year + "/" + first.Date.Month + "/" + first.Day;
-                if(ch1 != ch2)
+                var clockDate = datetime.Date.Year + "/" + datetime.Date.Month + "/" + datetime.Date.Day;
+                var expectedDate = day.Date.Year + "/" + day.Date.Month + "/" + day.Day;
+                if(clockDate != expectedDate)
                 {
-                    var dt = miCal.GetYear(first) + "/" + miCal.GetMonth(first) + "/" + miCal.GetDayOfMonth(first);
-                    listBoxError.Items.Add(dt);
+                    var persianDate = persianCalendar.GetYear(day) + "/" + persianCalendar.GetMonth(day) + "/" + persianCalendar.GetDayOfMonth(day);
+                    listBoxError.Items.Add(persianDate);
                     Application.DoEvents();
                 }
             }
