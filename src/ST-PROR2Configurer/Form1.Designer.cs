@@ -1,13 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
-using EosClocks;
-using FarsiCalendarComponent;
-using System.Net.Sockets;
-using System.Runtime.InteropServices;
 
 namespace ST_PROR2Configurer
 {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.IO.Ports;
-using System.Linq;
-using System.Media;
 using System.Windows.Forms;
 using EosClocks;
 

@@ -6,7 +6,6 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using EosClocks;
-using ST_PROR2Configurer.Properties;
 
 namespace ST_PROR2Configurer
 {
