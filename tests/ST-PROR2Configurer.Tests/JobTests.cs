@@ -10,11 +10,11 @@ using Xunit;
 
 namespace ST_PROR2Configurer.Tests
 {
-    // One short test for each job of the configurer, numbered as in PLAN.md.
+    // One short test for each job of the configurer.
     public class JobTests : FormTest
     {
         [Fact]
-        public void Job01StartOpensSixTabsAndRestoresSavedFields()
+        public void StartOpensSixTabsAndRestoresSavedFields()
         {
             Settings.Default.Alarm3 = "07:15";
             Settings.Default.ReaderEndTime8 = "18:00";
@@ -33,7 +33,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job02ConnectOverIpOrComPort()
+        public void ConnectOverIpOrComPort()
         {
             Start();
             Assert.False(Field<Control>("txtCom").Enabled);
@@ -55,7 +55,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job03GetRecordsReadsTheBufferAndSavesEachPicture()
+        public void GetRecordsReadsTheBufferAndSavesEachPicture()
         {
             SavePicture("face.bmp", 5, 4);
             Connect("17;2026/03/05 08:30;;face.bmp", "18;2026/03/05 08:31;;");
@@ -73,7 +73,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job04GetImageShowsThePictureAtThePointer()
+        public void GetImageShowsThePictureAtThePointer()
         {
             SavePicture("face.bmp", 6, 2);
             Connect("17;2026/03/05 08:30;;", "18;2026/03/05 08:31;;face.bmp");
@@ -86,7 +86,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job05DumpFetchesHundredAtATimeIntoTheListAndDumpTxt()
+        public void DumpFetchesHundredAtATimeIntoTheListAndDumpTxt()
         {
             var records = Enumerable.Range(1, 150).Select(i => i + ";2026/03/05 08:30;;").ToList();
             records.Insert(120, "garbled record");
@@ -108,7 +108,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job06CheckDirectFpmShowsTheSensorSerial()
+        public void CheckDirectFpmShowsTheSensorSerial()
         {
             Connect();
             Choose("cmbFingerModule", "Enable");
@@ -121,7 +121,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job07ReadParametersOnTheFirstVisitOfSettingAndOnRefresh()
+        public void ReadParametersOnTheFirstVisitOfSettingAndOnRefresh()
         {
             Connect("1;2026/03/05 08:30;;", "2;2026/03/05 08:31;;");
             var clock = ClockBehind();
@@ -147,7 +147,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job08SetWritesTheChangedFieldsAndReadsThemAgain()
+        public void SetWritesTheChangedFieldsAndReadsThemAgain()
         {
             Start();
             Click("btnSetParam");
@@ -170,7 +170,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job09GetAndSetTheClocksDateTime()
+        public void GetAndSetTheClocksDateTime()
         {
             Connect();
             var picker = Field<DateTimePicker>("dateTimePicker1");
@@ -186,7 +186,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job10ProgramDeviceSendsTheChosenFirmware()
+        public void ProgramDeviceSendsTheChosenFirmware()
         {
             string firmware = Path.Combine(Folder, "r2.bin");
             File.WriteAllBytes(firmware, new byte[] { 1, 2, 3 });
@@ -199,7 +199,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job11SendAlarmSendsTheTimesAndSavesThem()
+        public void SendAlarmSendsTheTimesAndSavesThem()
         {
             Connect();
             Field<ComboBox>("cmbDayOfWeek").SelectedIndex = 1;
@@ -216,7 +216,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job12SendReaderScheduleSendsTheRangesAndSavesThem()
+        public void SendReaderScheduleSendsTheRangesAndSavesThem()
         {
             Connect();
             Field<CheckBox>("chBoxReaderEnable1").Checked = true;
@@ -233,7 +233,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job13SendInOutScheduleSendsTheRangesAndSavesThem()
+        public void SendInOutScheduleSendsTheRangesAndSavesThem()
         {
             Connect();
             Field<CheckBox>("chBoxInOutEnable4").Checked = true;
@@ -249,7 +249,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job14AutoChangeDateRollsTheClockOverEachDay()
+        public void AutoChangeDateRollsTheClockOverEachDay()
         {
             Connect();
             Type("txtBoxStartDate", "14050101");
@@ -263,7 +263,7 @@ namespace ST_PROR2Configurer.Tests
         }
 
         [Fact]
-        public void Job15ClosingSavesTheDestinationAddressAndIpOrCom()
+        public void ClosingSavesTheDestinationAddressAndIpOrCom()
         {
             Start();
             Type("txtDestAdd", "9");
